@@ -23,6 +23,12 @@ namespace WpfApplication1
 		{
 			double halfL0 = 0;
 			double roundedHalfL0 = 0;
+			// Empty or non-numeric text would make ToDouble throw and end the program.
+			if (!global::Microsoft.VisualBasic.Information.IsNumeric(this.TB_L0m.Text) || !global::Microsoft.VisualBasic.Information.IsNumeric(this.LW1.Text) || !global::Microsoft.VisualBasic.Information.IsNumeric(this.LW2.Text))
+			{
+				global::Microsoft.VisualBasic.Interaction.MsgBox("Enter a number in each of the three boxes.");
+				return;
+			}
 			double l0 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.TB_L0m.Text);
 			double lw1 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.LW1.Text);
 			double lw2 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.LW2.Text);
