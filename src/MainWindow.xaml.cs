@@ -21,8 +21,6 @@ namespace WpfApplication1
 		/// </summary>
 		private void Button1_Click(object sender, global::System.Windows.RoutedEventArgs e)
 		{
-			double halfL0 = 0;
-			double roundedHalfL0 = 0;
 			// Empty or non-numeric text would make ToDouble throw and end the program.
 			if (!global::Microsoft.VisualBasic.Information.IsNumeric(this.TB_L0m.Text) || !global::Microsoft.VisualBasic.Information.IsNumeric(this.LW1.Text) || !global::Microsoft.VisualBasic.Information.IsNumeric(this.LW2.Text))
 			{
@@ -35,33 +33,28 @@ namespace WpfApplication1
 			// Loss is the wavelength reading minus the reference, e.g. -23.4 - (-20.1) gives -3.3.
 			double loss1 = lw1 - l0;
 			double loss2 = lw2 - l0;
-			halfL0 = l0 / 2;
+			double halfL0 = l0 / 2;
 			// Round-then-divide keeps two decimals, e.g. 3.456 becomes 345.6, rounds to 346, and
 			// shows as 3.46. Math.Round uses banker's rounding, so 0.125 becomes 12.5, rounds to
 			// 12, and shows as 0.12. The checked int cast throws OverflowException when the scaled
 			// value is outside the int range.
-			roundedHalfL0 = (double)checked((int)global::System.Math.Round(halfL0 * 100)) / 100;
-			string lclText = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(roundedHalfL0);
-			this.LCL.Content = lclText;
+			double roundedHalfL0 = (double)checked((int)global::System.Math.Round(halfL0 * 100)) / 100;
+			this.LCL.Content = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(roundedHalfL0);
 			// An unset radio state counts as unchecked, so it falls through to the singlemode
 			// labels. Only one pair of loss labels is refreshed per click; the other pair keeps
 			// its old text.
 			if (this.RB_MM.IsChecked.GetValueOrDefault())
 			{
 				double rounded850 = (double)checked((int)global::System.Math.Round(loss1 * 100)) / 100;
-				string text850 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded850);
-				this.A_850nm.Content = text850;
+				this.A_850nm.Content = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded850);
 				double rounded1300 = (double)checked((int)global::System.Math.Round(loss2 * 100)) / 100;
-				string text1300 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded1300);
-				this.A_1300nm.Content = text1300;
+				this.A_1300nm.Content = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded1300);
 				return;
 			}
 			double rounded1310 = (double)checked((int)global::System.Math.Round(loss1 * 100)) / 100;
-			string text1310 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded1310);
-			this.A_1310nm.Content = text1310;
+			this.A_1310nm.Content = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded1310);
 			double rounded1550 = (double)checked((int)global::System.Math.Round(loss2 * 100)) / 100;
-			string text1550 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded1550);
-			this.A_1550nm.Content = text1550;
+			this.A_1550nm.Content = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rounded1550);
 		}
 	}
 
